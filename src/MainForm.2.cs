@@ -516,11 +516,11 @@ namespace Programmatore_ZalreTec
                     break;
             }
             r.HeaderCell.Value = String.Format("Uscita {0} - ({1})", index + 1, namestate);
-            strArray[0] = m_Outputs[index].StatoRiposo == OUTPUT_STATE.OFF ? "Off" : "On";
+            strArray[0] = m_Outputs[index].StatoRiposo == STATO_RIPOSO.OFF ? "Off" : "On";
             if (m_Outputs[index].Evento == EVENTO_USCITA.TELECOMANDO)
             {
-                strArray[1] = m_Outputs[index].TipoUscita == TIPOUSCITA.BISTABILE ? "Bistabile" : "Impulsiva";
-                if (m_Outputs[index].TipoUscita == TIPOUSCITA.BISTABILE)
+                strArray[1] = m_Outputs[index].TipoUscita == TIPO_USCITA.BISTABILE ? "Bistabile" : "Impulsiva";
+                if (m_Outputs[index].TipoUscita == TIPO_USCITA.BISTABILE)
                 {
                     strArray[2] = "N/D";
                 }
@@ -798,12 +798,12 @@ namespace Programmatore_ZalreTec
 
             // Whitespace handling.
             xmltr.WhitespaceHandling = WhitespaceHandling.None;
-            xmltr.MoveToContent();
             DataProgramming dp = null;
             string deviceType = "";
             string loadedVersion = "";
             try
             {
+                xmltr.MoveToContent();
                 dp = new DataProgramming();
                 xmltr.ReadStartElement("programming-file");
                 xmltr.ReadStartElement("name");

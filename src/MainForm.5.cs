@@ -81,7 +81,7 @@ namespace Programmatore_ZalreTec
 						break;
 				}
 			}
-			else if (e.TypeResult == TYPE_RESULT.PortOpenFailed)
+			else if (e.TypeResult == TYPE_RESULT.PortError)
 			{
 				StatusLabelDescrizione.Text = "Errore apertura porta.";
 				string msg = "Errore apertura porta. La porta seriale è già in uso da un'altra applicazione ";
