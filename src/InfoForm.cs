@@ -22,7 +22,7 @@ namespace Programmatore_ZalreTec
             LabelTitolo.TextAlign = ContentAlignment.MiddleCenter;
 
             Label LabelVersione = new Label();
-            LabelVersione.Text = String.Format("Versione {0}", Application.ProductVersion);
+            LabelVersione.Text = String.Format("Versione {0}", typeof(InfoForm).Assembly.GetName().Version);
             LabelVersione.Location = new Point(12, 44);
             LabelVersione.Size = new Size(296, 20);
             LabelVersione.TextAlign = ContentAlignment.MiddleCenter;
