@@ -664,8 +664,12 @@ namespace Programmatore_ZalreTec
                 preview.WindowState = FormWindowState.Maximized;
                 preview.Icon = Resources.Dalvidor;
                 preview.Document = PrintDocumentProgramming;
+                // Mono's preview leaves its own controller on the document, and Stampa would then
+                // print into it: the controller in use before the preview is put back.
+                PrintController controller = PrintDocumentProgramming.PrintController;
                 preview.ShowDialog();
                 preview.Dispose();
+                PrintDocumentProgramming.PrintController = controller;
             }
             else if (item == MnuPrint)
             {
