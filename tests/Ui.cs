@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
-using Programmatore_ZalreTec;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
