@@ -39,12 +39,13 @@ namespace Programmatore_ZalreTec
         /// <returns>Il valore true se la classe è eguale, altrimenti un valore false</returns>
         public bool Equals(Code cd)
         {
-            // Fields start as null unless this constructor is used, and Equals would then throw.
-            if(!CodiceTecnico.Equals(cd.CodiceTecnico))
+            // Fields start as null unless this constructor is used, so the static string.Equals
+            // compares them.
+            if(!string.Equals(CodiceTecnico, cd.CodiceTecnico))
                 return false;
-            if( !CodiceUtente.Equals(cd.CodiceUtente))
+            if( !string.Equals(CodiceUtente, cd.CodiceUtente))
                 return false;
-            if (!CodiceStop.Equals(cd.CodiceStop))
+            if (!string.Equals(CodiceStop, cd.CodiceStop))
                 return false;
             return true;
         }

@@ -492,8 +492,8 @@ namespace Programmatore_ZalreTec
                     }
                 }
                 outp[l].CodiceSmsOn = new string(cdata).Replace("\0", "");
-                // cdata still has length 6 and may hold characters from the ON code; a full 6-byte
-                // OFF code replaces all of them, while a shorter one stops at its 0xff.
+                // A fresh buffer, so no characters of the ON code carry over into a shorter OFF code.
+                cdata = new char[6];
                 for (int j = 0; j < cdata.Length; j++)
                 {
                     cdata[j] = (char)buffer[324 + 76 * l + j];
@@ -504,8 +504,6 @@ namespace Programmatore_ZalreTec
                     }
                 }
                 outp[l].CodiceSmsOff = new string(cdata).Replace("\0", "");
-                // The 32-character buffer is reused for the OFF text without being cleared, so
-                // only the break on 0xff keeps leftover characters out.
                 cdata = new char[32];
                 for (int j = 0; j < cdata.Length; j++)
                 {
@@ -517,6 +515,8 @@ namespace Programmatore_ZalreTec
                     }
                 }
                 outp[l].DescrizioneComandoOn = new string(cdata).Replace("\0", "");
+                // A fresh buffer for the OFF text too, as for the OFF code.
+                cdata = new char[32];
                 for (int j = 0; j < cdata.Length; j++)
                 {
                     cdata[j] = (char)buffer[362 + 76 * l + j];

@@ -144,6 +144,7 @@ namespace Programmatore_ZalreTec
             {
                 iBufferTx = 64;
             }
+            subkey.Close();
 
             dp = new DataProgramming();
             // Sixteen phone memories and two outputs. The grid rows built below follow these
@@ -264,8 +265,8 @@ namespace Programmatore_ZalreTec
                 }
                 TableLayoutMessaggio[i].Size = TableLayoutMessaggio0.Size;
                 // Adding to collections
-                TableLayoutMessaggio[i].Controls.Add(TextBoxMessaggio[i], i, 1);
-                TableLayoutMessaggio[i].Controls.Add(LabelMessaggio[i], i, 0);
+                TableLayoutMessaggio[i].Controls.Add(TextBoxMessaggio[i], 0, 1);
+                TableLayoutMessaggio[i].Controls.Add(LabelMessaggio[i], 0, 0);
                 TableLayoutMessage.Controls.Add(TableLayoutMessaggio[i], 0, i);
             }
             // Both handlers are attached to every message box, including the one from the
@@ -633,12 +634,12 @@ namespace Programmatore_ZalreTec
                 // An empty file name means the dialog was dismissed.
                 if (OpenDlg.FileName != "")
                 {
-                    file_prog = OpenDlg.FileName;
-                    DataProgramming dataprogramming = LoadProgrammingFile(file_prog, prog_version);
+                    DataProgramming dataprogramming = LoadProgrammingFile(OpenDlg.FileName, prog_version);
                     // A null result means the file was rejected and an error was already shown.
-                    // The current data is left as it was.
+                    // The current data and file path are left as they were.
                     if (dataprogramming != null)
                     {
+                        file_prog = OpenDlg.FileName;
                         dp = dataprogramming;
                         SetFields(dp);
                         CheckDataProgrammingChange();
@@ -749,8 +750,8 @@ namespace Programmatore_ZalreTec
         }
 
         /// <summary>
-        /// Returns OK when work may go on: no changes, saved, or discarded. Returns Cancel only
-        /// when the user cancels the prompt. Callers must stop on Cancel.
+        /// Returns OK when work may go on: no changes, saved, or discarded. Returns Cancel when
+        /// the user cancels the prompt or the save does not happen. Callers must stop on Cancel.
         /// </summary>
         private DialogResult PerformProgrammingChange()
         {
@@ -761,7 +762,8 @@ namespace Programmatore_ZalreTec
             if (result == DialogResult.Yes)
             {
                 PerformSave();
-                return DialogResult.OK;
+                // A completed save clears bParamChanged.
+                return bParamChanged ? DialogResult.Cancel : DialogResult.OK;
             }
             else if (result == DialogResult.No)
                 return DialogResult.OK;

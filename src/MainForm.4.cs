@@ -810,6 +810,7 @@ namespace Programmatore_ZalreTec
 			{
 				InfoForm lo_Info = new InfoForm();
 				lo_Info.ShowDialog();
+				lo_Info.Dispose();
 			}
 		}
 
@@ -856,7 +857,12 @@ namespace Programmatore_ZalreTec
 						Microsoft.Win32.RegistryKey software = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(strRegistryKey, true);
 						string Key = "Porta seriale";
 						software.SetValue(Key, m_PortaSeriale.ToString());
+						software.Close();
 					}
+				}
+				else
+				{
+					lo_Settings.Dispose();
 				}
 			}
 			else if(tsmi_temp.Equals(MnuLoad))

@@ -83,7 +83,7 @@ namespace Programmatore_ZalreTec
 			}
 			else if (e.TypeResult == TYPE_RESULT.PortError)
 			{
-				StatusLabelDescrizione.Text = "Errore apertura porta.";
+				this.Invoke(new DelegateStringParameter(SetText), "Errore apertura porta.");
 				string msg = "Errore apertura porta. La porta seriale è già in uso da un'altra applicazione ";
 				msg += "oppure non è presente nel sistema.";
 				MessageBox.Show(msg, "ERRORE PORTA SERIALE", MessageBoxButtons.OK,
@@ -111,8 +111,7 @@ namespace Programmatore_ZalreTec
 			}
 			else if (e.TypeResult == TYPE_RESULT.TimeoutError)
 			{
-				// This appends to the current status text, while the other branches replace it.
-				StatusLabelDescrizione.Text += "Errore di timeout.";
+				this.Invoke(new DelegateStringParameter(SetText), "Errore di timeout.");
 				string msg = "Errore di timeout. Verificare la connessione del dispositivo al PC.";
 				MessageBox.Show(msg, "ERRORE DI TIMEOUT", MessageBoxButtons.OK,
 					MessageBoxIcon.Error);
@@ -142,13 +141,13 @@ namespace Programmatore_ZalreTec
 				switch (e.TypeEvent)
 				{
 					case TYPE_EVENT.Programming:
-						StatusLabelDescrizione.Text = "Errore durante la programmazione.";
+						this.Invoke(new DelegateStringParameter(SetText), "Errore durante la programmazione.");
 						MessageBox.Show("Si è verificato un errore durante la programmazione.");
 						this.Invoke(new DelegateBoolParameter(SetVisible), false);
 						this.Invoke(new DelegateBoolParameter(SetTextVisible), false);
 						break;
 					case TYPE_EVENT.Reading:
-						StatusLabelDescrizione.Text = "Errore durante la lettura dati. ";
+						this.Invoke(new DelegateStringParameter(SetText), "Errore durante la lettura dati. ");
 						MessageBox.Show("Si è verificato un errore durante la lettura dei dati.");
 						this.Invoke(new DelegateBoolParameter(SetVisible), false);
 						this.Invoke(new DelegateBoolParameter(SetTextVisible), false);

@@ -104,10 +104,10 @@ namespace Programmatore_ZalreTec
         }
 
         /// <summary>
-        /// Output is a struct, so out_dest is a copy and these assignments do not reach the
-        /// caller's variable.
+        /// Output is a struct, so out_dest is passed by reference for these assignments to reach
+        /// the caller's variable.
         /// </summary>
-        public void CopyTo(Output out_dest)
+        public void CopyTo(ref Output out_dest)
         {
             out_dest.Evento = Evento;
             out_dest.StatoRiposo = StatoRiposo;

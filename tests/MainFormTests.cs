@@ -26,6 +26,9 @@ namespace Programmatore_ZalreTec.Tests
             dp.Outputs[0].IngressoReazione = 2;
             dp.Outputs[0].FunzioneClip = true;
             dp.Outputs[0].CodiceSmsOn = "APRI";
+            dp.Outputs[0].CodiceSmsOff = "CH";
+            dp.Outputs[0].DescrizioneComandoOn = "Cancello aperto";
+            dp.Outputs[0].DescrizioneComandoOff = "Chiuso";
             dp.Outputs[1].TipoUscita = TIPO_USCITA.IMPULSIVA;
             dp.Outputs[1].DurataImpulso = 2;
             dp.Outputs[1].StatoRiposo = STATO_RIPOSO.ON;
@@ -106,6 +109,30 @@ namespace Programmatore_ZalreTec.Tests
         }
 
         [Fact]
+        public void Exit_WithTheSaveDialogCancelled_StaysOpenWithoutAskingToQuit()
+        {
+            using (MainForm form = Ui.Open())
+            {
+                Ui.Get<TextBox>(form, "TextBoxNome").Text = "Rossi";
+                var texts = Ui.Answering(form.Close);
+                Assert.Equal(new[] { "Salvare le modifiche apportate?" }, texts);
+                Assert.True(form.Visible);
+            }
+        }
+
+        [Fact]
+        public void EachSmsMessage_SitsInTheFirstColumnOfItsTable()
+        {
+            using (MainForm form = Ui.Open())
+            {
+                TableLayoutPanel[] tables = Ui.Get<TableLayoutPanel[]>(form, "TableLayoutMessaggio");
+                TextBox[] boxes = Ui.Get<TextBox[]>(form, "TextBoxMessaggio");
+                for (int i = 0; i < tables.Length; i++)
+                    Assert.Equal(new TableLayoutPanelCellPosition(0, 1), tables[i].GetCellPosition(boxes[i]));
+            }
+        }
+
+        [Fact]
         public void SerializeThenDeserialize_GivesBackAnEqualProgramming()
         {
             DataProgramming dp = Sample();
@@ -148,6 +175,27 @@ namespace Programmatore_ZalreTec.Tests
                 Assert.Equal(new[] { "Attenzione! Formato file di programmazione non valido\r\n" }, texts);
             }
             File.Delete(file);
+        }
+
+        [Fact]
+        public void SaveAfterARefusedOpen_WritesToTheFileStillOpen()
+        {
+            string good = Path.GetTempFileName();
+            string bad = Path.GetTempFileName();
+            File.WriteAllText(bad, "not a programming file");
+            using (MainForm form = Ui.Open())
+            {
+                Ui.Call(form, "SaveProgrammingFile", good, Sample(), "1.0.0");
+                ToolStripMenuItem open = Ui.Get<ToolStripMenuItem>(form, "MnuOpen");
+                Assert.Empty(Ui.Answering(open.PerformClick, file: good));
+                Ui.Answering(open.PerformClick, file: bad);
+                Ui.Get<TextBox>(form, "TextBoxNome").Text = "Rossi";
+                Assert.Equal(new[] { "Salvare i dati correnti?" }, Ui.Answering(Ui.Get<ToolStripMenuItem>(form, "MnuSave").PerformClick));
+                Assert.Equal("not a programming file", File.ReadAllText(bad));
+                Assert.Contains("Rossi", File.ReadAllText(good));
+            }
+            File.Delete(good);
+            File.Delete(bad);
         }
     }
 }

@@ -42,9 +42,10 @@ namespace Programmatore_ZalreTec.Tests
 
         /// <summary>
         /// Runs action, answers every message box it opens (Yes or OK unless answer says
-        /// otherwise) and returns their texts.
+        /// otherwise) and every open or save dialog (file typed in, or Cancel when file is null),
+        /// and returns the message boxes' texts.
         /// </summary>
-        public static List<string> Answering(Action action, Func<string, DialogResult> answer = null)
+        public static List<string> Answering(Action action, Func<string, DialogResult> answer = null, string file = null)
         {
             List<string> texts = new List<string>();
             Timer timer = new Timer();
@@ -53,6 +54,16 @@ namespace Programmatore_ZalreTec.Tests
             {
                 foreach (Form f in new List<Form>(EnumerateForms()))
                 {
+                    if (f.GetType().Name == "DialogForm" && f.AcceptButton != null && f.DialogResult == DialogResult.None)
+                    {
+                        foreach (Control c in f.Controls)
+                        {
+                            if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown)
+                                c.Text = file;
+                        }
+                        ((Button)(file == null ? f.CancelButton : f.AcceptButton)).PerformClick();
+                        continue;
+                    }
                     if (f.GetType().Name != "MessageBoxForm" || f.DialogResult != DialogResult.None)
                         continue;
                     string text = Get<string>(f, "msgbox_text");
