@@ -307,7 +307,7 @@ namespace Programmatore_ZalreTec
             {
                 EEdata[0x0e + i * 2] = 0;
                 if (Outputs[i].Evento == EVENTO_USCITA.ANOMALIA_GSM)
-                    EEdata[0x0e + i * 2] |= (byte)0x01;
+                    EEdata[0x0e + i * 2] |= 0x01;
                 EEdata[0x0e + i * 2] |= (byte)(Outputs[i].IngressoReazione << 4);
                 EEdata[0x0f + i * 2] = 0;
                 // Only a pulsed output stores its duration; a zero low nibble is read back as
@@ -315,9 +315,9 @@ namespace Programmatore_ZalreTec
                 if (Outputs[i].TipoUscita == TIPO_USCITA.IMPULSIVA)
                     EEdata[0x0f + i * 2] = (byte)Outputs[i].DurataImpulso;
                 if (Outputs[i].FunzioneClip)
-                    EEdata[0x0f + i * 2] |= (byte)0x80;
+                    EEdata[0x0f + i * 2] |= 0x80;
                 if (Outputs[i].StatoRiposo == STATO_RIPOSO.ON)
-                    EEdata[0x0f + i * 2] |= (byte)0x40;
+                    EEdata[0x0f + i * 2] |= 0x40;
             }
             // Starts at 1 to skip the '+' and stores at most 3 prefix characters at 0x12..0x14;
             // "+39" gives '3','9'.
@@ -329,7 +329,7 @@ namespace Programmatore_ZalreTec
             }
             //scrittura del numero
             for (i = 0; i < NumeroImpianto.Length; i++)
-                EEdata[0x18 + i] = (byte)(((byte)NumeroImpianto[i]) - 0x30);
+                EEdata[0x18 + i] = (byte)(NumeroImpianto[i] - 0x30);
             // This is written after the number, so byte 0x17 is overwritten even if the number ran
             // long.
             EEdata[0x17] = (byte)Ingressi[0];
@@ -339,7 +339,7 @@ namespace Programmatore_ZalreTec
             for (i = 0; i < NumeriTelefonici.Length; i++)
             {
                 for (int j = 0; j < this[i].Numero.Length; j++)
-                    EEdata[30 + i * 18 + j] = (byte)(((byte)this[i].Numero[j]) - 0x30);
+                    EEdata[30 + i * 18 + j] = (byte)(this[i].Numero[j] - 0x30);
                 //per far finire la stringa di caratteri
                 EEdata[30 + i * 18 + 16] = 0;
                 // Bit j is set for message j: 1, 2, 4, 8 (2 << (j-1) for j > 0).
@@ -370,9 +370,9 @@ namespace Programmatore_ZalreTec
                     EEdata[362 + 76 * i + j] = (byte)Outputs[i].DescrizioneComandoOff[j];
             }
             //messaggi sms
-            for (int i2 = 0; i2 < MessaggiSms.Length; i2++)
-                for (int j = 0; j < MessaggiSms[i2].Length; j++)
-                    EEdata[470 + 100 * i2 + j] = (byte)MessaggiSms[i2][j];
+            for (i = 0; i < MessaggiSms.Length; i++)
+                for (int j = 0; j < MessaggiSms[i].Length; j++)
+                    EEdata[470 + 100 * i + j] = (byte)MessaggiSms[i][j];
             return EEdata;
         }
 
@@ -473,15 +473,12 @@ namespace Programmatore_ZalreTec
                 this[i].Clip_Telecomando1 = ((buffer[30 + i * 18 + 17] & 0x02) > 0 ? true : false);
                 this[i].Clip_Telecomando2 = ((buffer[30 + i * 18 + 17] & 0x04) > 0 ? true : false);
             }
-            // Output is a struct, so the fields are set on the array elements themselves and not
-            // on copies.
-            Output[] outp = Outputs;
-            for (int l = 0; l < Outputs.Length; l++)
+            for (i = 0; i < Outputs.Length; i++)
             {
                 cdata = new char[6];
                 for (int j = 0; j < cdata.Length; j++)
                 {
-                    cdata[j] = (char)buffer[318 + 76 * l + j];
+                    cdata[j] = (char)buffer[318 + 76 * i + j];
                     // Compares the char with 0xff; the byte became a char with no conversion, so
                     // 0xff ends the text. The remaining slots keep earlier values until they are
                     // replaced.
@@ -491,60 +488,59 @@ namespace Programmatore_ZalreTec
                         break;
                     }
                 }
-                outp[l].CodiceSmsOn = new string(cdata).Replace("\0", "");
+                Outputs[i].CodiceSmsOn = new string(cdata).Replace("\0", "");
                 // A fresh buffer, so no characters of the ON code carry over into a shorter OFF code.
                 cdata = new char[6];
                 for (int j = 0; j < cdata.Length; j++)
                 {
-                    cdata[j] = (char)buffer[324 + 76 * l + j];
+                    cdata[j] = (char)buffer[324 + 76 * i + j];
                     if (cdata[j] == 0xff)
                     {
                         cdata[j] = '\0';
                         break;
                     }
                 }
-                outp[l].CodiceSmsOff = new string(cdata).Replace("\0", "");
+                Outputs[i].CodiceSmsOff = new string(cdata).Replace("\0", "");
                 cdata = new char[32];
                 for (int j = 0; j < cdata.Length; j++)
                 {
-                    cdata[j] = (char)buffer[330 + 76 * l + j];
+                    cdata[j] = (char)buffer[330 + 76 * i + j];
                     if (cdata[j] == 0xff)
                     {
                         cdata[j] = '\0';
                         break;
                     }
                 }
-                outp[l].DescrizioneComandoOn = new string(cdata).Replace("\0", "");
+                Outputs[i].DescrizioneComandoOn = new string(cdata).Replace("\0", "");
                 // A fresh buffer for the OFF text too, as for the OFF code.
                 cdata = new char[32];
                 for (int j = 0; j < cdata.Length; j++)
                 {
-                    cdata[j] = (char)buffer[362 + 76 * l + j];
+                    cdata[j] = (char)buffer[362 + 76 * i + j];
                     if (cdata[j] == 0xff)
                     {
                         cdata[j] = '\0';
                         break;
                     }
                 }
-                outp[l].DescrizioneComandoOff = new string(cdata).Replace("\0", "");
+                Outputs[i].DescrizioneComandoOff = new string(cdata).Replace("\0", "");
             }
-            Outputs = outp;
             //messaggi sms
-            for (int m = 0; m < MessaggiSms.Length; m++)
+            for (i = 0; i < MessaggiSms.Length; i++)
             {
                 // A fresh buffer for each message, so no leftover characters carry over between
                 // messages.
                 cdata = new char[100];
                 for (int j = 0; j < cdata.Length; j++)
                 {
-                    cdata[j] = (char)buffer[470 + 100 * m + j];
+                    cdata[j] = (char)buffer[470 + 100 * i + j];
                     if (cdata[j] == 0xff)
                     {
                         cdata[j] = '\0';
                         break;
                     }
                 }
-                MessaggiSms[m] = new string(cdata).Replace("\0", "");
+                MessaggiSms[i] = new string(cdata).Replace("\0", "");
             }
         }
 
