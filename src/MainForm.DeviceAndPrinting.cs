@@ -30,10 +30,8 @@ namespace Programmatore_ZalreTec
 				switch (e.TypeEvent)
 				{
 					case TYPE_EVENT.Reading:
-						byte[] buff_rd = programmer.Buffer;
-
 						// copia dati in oggetto di programmazione
-						dp_backup.Deserialize(buff_rd);
+						dp_backup.Deserialize(programmer.Buffer);
 
 						// aggiorna interfaccia utente
 						this.Invoke(new DelegateProgrammingParameter(this.SetFields), dp_backup);
@@ -463,17 +461,17 @@ namespace Programmatore_ZalreTec
 			// Each label is centred in its column: column start + (colW − text width) / 2.
 			widIN1 = fromLeft + (colW - widIN1) / 2;
 			g.DrawString("IN1", printFont, Brushes.Black, widIN1, itop + 4);
-			widIN2 = fromLeft + colW + (colW - widIN2) / 2; ;
+			widIN2 = fromLeft + colW + (colW - widIN2) / 2;
 			g.DrawString("IN2", printFont, Brushes.Black, widIN2, itop + 4);
-			widCR = fromLeft + 2 * colW + (colW - widCR) / 2; ;
+			widCR = fromLeft + 2 * colW + (colW - widCR) / 2;
 			g.DrawString("CR", printFont, Brushes.Black, widCR, itop + 4);
-			widSS = fromLeft + 3 * colW + (colW - widSS) / 2; ;
+			widSS = fromLeft + 3 * colW + (colW - widSS) / 2;
 			g.DrawString("SS", printFont, Brushes.Black, widSS, itop + 4);
-			widAR = fromLeft + 4 * colW + (colW - widAR) / 2; ;
+			widAR = fromLeft + 4 * colW + (colW - widAR) / 2;
 			g.DrawString("AR", printFont, Brushes.Black, widAR, itop + 4);
-			widCL1 = fromLeft + 5 * colW + (colW - widCL1) / 2; ;
+			widCL1 = fromLeft + 5 * colW + (colW - widCL1) / 2;
 			g.DrawString("CL1", printFont, Brushes.Black, widCL1, itop + 4);
-			widCL2 = fromLeft + 6 * colW + (colW - widCL2) / 2; ;
+			widCL2 = fromLeft + 6 * colW + (colW - widCL2) / 2;
 			g.DrawString("CL2", printFont, Brushes.Black, widCL2, itop + 4);
 			g.DrawString("Numero telefonico", printFont, Brushes.Black, lineX + 5, itop + 4);
 

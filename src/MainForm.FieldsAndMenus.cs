@@ -103,10 +103,8 @@ namespace Programmatore_ZalreTec
 
 		private void UpDownUscite_ValueChanged(object sender, System.EventArgs e)
 		{
-			NumericUpDown TempSender = (NumericUpDown) sender;
-
 			// Only the reaction input affects which SMS command fields are enabled.
-			if(TempSender == UpDownIngressoReazione)
+			if(sender == UpDownIngressoReazione)
 			{		
 				SetFieldsSmsCommand();
 			}
@@ -202,8 +200,7 @@ namespace Programmatore_ZalreTec
 			TextBoxEmail.Text = dp.Email;
 			TextBoxNote.Text = dp.Note;
 
-			string[] TempSms = dp.MessaggiSms;
-			for(int i=0; i < TempSms.Length; i++) TextBoxMessaggio[i].Text = TempSms[i];
+			for(int i=0; i < dp.MessaggiSms.Length; i++) TextBoxMessaggio[i].Text = dp.MessaggiSms[i];
 
 			for(int i=0; i < dp.NumeriTelefonici.Length; i++)
 			{
@@ -221,8 +218,8 @@ namespace Programmatore_ZalreTec
 
 			FillGridUscite(dp);
 
-			UpDownRitardoAnomaliaGsm.Value = (decimal) dp.OpzioniLinee.RitardoAnomaliaGsm;
-			UpDownSogliaCredito.Value =  (decimal) dp.OpzioniLinee.SogliaCredito;
+			UpDownRitardoAnomaliaGsm.Value = dp.OpzioniLinee.RitardoAnomaliaGsm;
+			UpDownSogliaCredito.Value =  dp.OpzioniLinee.SogliaCredito;
             // The credit threshold is enabled only when credit control is on, as in
             // ComboBoxControl_SelectionChanged.
             ComboBoxAbilitazioneCredito.SelectedIndex = (dp.OpzioniLinee.ControlloCredito == false) ? 0 : 1;
@@ -238,10 +235,10 @@ namespace Programmatore_ZalreTec
 				UpDownSogliaCredito.Enabled = true;
 			}
 
-			UpDownAudioOut.Value = (decimal) dp.LivelloAudioOut;
-			UpDownAudioIn.Value = (decimal) dp.LivelloAudioIn;
-			UpDownNumeroSms1.Value = (decimal) dp.NumeroSms1;
-			UpDownNumeroSms2.Value = (decimal) dp.NumeroSms2;
+			UpDownAudioOut.Value = dp.LivelloAudioOut;
+			UpDownAudioIn.Value = dp.LivelloAudioIn;
+			UpDownNumeroSms1.Value = dp.NumeroSms1;
+			UpDownNumeroSms2.Value = dp.NumeroSms2;
 
 			DTPickerScadenzaSim.Value = dp.OpzioniLinee.ScadenzaSim;
 			DTPickerScadenzaSim.Checked = dp.OpzioniLinee.ScadenzaSimAbilitata;
@@ -535,8 +532,7 @@ namespace Programmatore_ZalreTec
 		{
 			if(!b_LockEventChanged)
 			{
-				DataGridViewRow tempRow = this.GridViewNumeri.CurrentRow;
-				int ni_index = this.GridViewNumeri.Rows.IndexOf(tempRow);
+				int ni_index = this.GridViewNumeri.Rows.IndexOf(this.GridViewNumeri.CurrentRow);
 				// The row index is saved in Tag so later edits know which memory they belong to.
 				this.GridViewNumeri.Tag = ni_index; // memorizzo nel campo Tag della GridViewNumeri l'intero ad identificazione della memoria telefoinca
 
@@ -557,8 +553,7 @@ namespace Programmatore_ZalreTec
 		{
 			if(!b_LockEventChanged)
 			{
-				DataGridViewRow tempRow = this.GridViewUscite.CurrentRow;
-				int ni_index = this.GridViewUscite.Rows.IndexOf(tempRow);
+				int ni_index = this.GridViewUscite.Rows.IndexOf(this.GridViewUscite.CurrentRow);
 				this.GridViewUscite.Tag = ni_index; // memorizzo nel campo Tag della GridViewUscite l'intero ad identificazione dell'uscita
 
 				// scrivo nel controllo grafico l'etichetta
@@ -588,7 +583,7 @@ namespace Programmatore_ZalreTec
 			ComboBoxEvento.SelectedIndex = (int) ou.Evento;
 			ComboBoxStatoRiposo.SelectedIndex = (int) ou.StatoRiposo;
 			ComboBoxTipoUscita.SelectedIndex = (int) ou.TipoUscita;
-			UpDownDurataUscita.Value = (decimal) ou.DurataImpulso;
+			UpDownDurataUscita.Value = ou.DurataImpulso;
 
 			if(ComboBoxTipoUscita.SelectedIndex == 0)
 			{
@@ -601,7 +596,7 @@ namespace Programmatore_ZalreTec
 				LabelDurataUscita.Enabled = true;
 			}
 
-			UpDownIngressoReazione.Value = (decimal) ou.IngressoReazione;
+			UpDownIngressoReazione.Value = ou.IngressoReazione;
 			ComboBoxFunzioneClip.SelectedIndex = (ou.FunzioneClip) ? 1 : 0;
 			TextBoxSmsOn.Text = ou.CodiceSmsOn;
 			TextBoxSmsOff.Text = ou.CodiceSmsOff;
@@ -619,7 +614,7 @@ namespace Programmatore_ZalreTec
 		private void SetFieldsSmsCommand()
 		{
 			// Clip function set to the second entry turns off every SMS command field.
-			if(((int) ComboBoxFunzioneClip.SelectedIndex) == 1)
+			if(ComboBoxFunzioneClip.SelectedIndex == 1)
 			{
 				LabelSmsOn.Enabled = false;
 				LabelComandoOn.Enabled = false;
@@ -643,7 +638,7 @@ namespace Programmatore_ZalreTec
 
 				// With a reaction input of 0 and the second output type, only the ON command
 				// applies, so the OFF code and its description are disabled.
-				if((decimal) UpDownIngressoReazione.Value == 0 && ComboBoxTipoUscita.SelectedIndex == 1)
+				if(UpDownIngressoReazione.Value == 0 && ComboBoxTipoUscita.SelectedIndex == 1)
 				{
 					LabelSmsOff.Enabled = false;
 					LabelComandoOff.Enabled = false;
@@ -655,9 +650,7 @@ namespace Programmatore_ZalreTec
 
 		private Output GetFields_Uscita()
 		{
-			EVENTO_USCITA lem_Evento = (EVENTO_USCITA) ComboBoxEvento.SelectedIndex;
-
-			Output ou = new Output(lem_Evento);
+			Output ou = new Output((EVENTO_USCITA) ComboBoxEvento.SelectedIndex);
 			ou.StatoRiposo = (STATO_RIPOSO) ComboBoxStatoRiposo.SelectedIndex;
 			ou.TipoUscita = (TIPO_USCITA) ComboBoxTipoUscita.SelectedIndex;
 			ou.DurataImpulso = (int) UpDownDurataUscita.Value;
@@ -855,8 +848,7 @@ namespace Programmatore_ZalreTec
 						// accepted port and saves that port number as a string in the registry.
 						CommPort.PortName = string.Format("COM{0}", m_PortaSeriale);
 						Microsoft.Win32.RegistryKey software = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(strRegistryKey, true);
-						string Key = "Porta seriale";
-						software.SetValue(Key, m_PortaSeriale.ToString());
+						software.SetValue("Porta seriale", m_PortaSeriale.ToString());
 						software.Close();
 					}
 				}
@@ -878,8 +870,7 @@ namespace Programmatore_ZalreTec
 				// The current screen data are serialized into the programmer's buffer before the
 				// worker thread starts. The form stays disabled while the thread uses it.
 				this.dp_backup = GetDataProgramming();
-                Byte[] Buffer = dp_backup.Serialize();
-                programmer.Buffer = Buffer;
+                programmer.Buffer = dp_backup.Serialize();
                 
 				tr = new Thread(new ThreadStart(programmer.FullReading));
                 tr.Start();
@@ -895,8 +886,7 @@ namespace Programmatore_ZalreTec
 				DisableMainForm();
                 
 				dp_backup = GetDataProgramming();
-                Byte[] Buffer = dp_backup.Serialize();
-                programmer.Buffer = Buffer;
+                programmer.Buffer = dp_backup.Serialize();
                 
 				tr = new Thread(new ThreadStart(programmer.FullProgramming));
                 tr.Start();

@@ -210,7 +210,6 @@ namespace Programmatore_ZalreTec
             {
                 this.Controls.Remove((Control)alist[i]);
             }
-            alist = null;
 
             /* Added first message */
             PanelMessaggiSMS.SuspendLayout();
@@ -493,8 +492,7 @@ namespace Programmatore_ZalreTec
             int n = 0;
             GridViewUscite.Tag = n;
             LabelUscita.Text = String.Format("Uscita {0}", n + 1);
-            Output u = dp.Outputs[n];
-            SetFields_Uscita(u);
+            SetFields_Uscita(dp.Outputs[n]);
         }
 
         /// <summary>
@@ -583,8 +581,7 @@ namespace Programmatore_ZalreTec
             int n = 0;
             GridViewNumeri.Tag = n;
             LabelMemoriaTelefonica.Text = String.Format("Memoria telefonica {0}", n + 1);
-            PhoneNumber u = dp[n];
-            SetFields_MemoriaTelefonica(u);
+            SetFields_MemoriaTelefonica(dp[n]);
             TextBoxNumeroTelefonico.Focus();
         }
 

@@ -1002,8 +1002,6 @@ namespace Programmatore_ZalreTec
 		/// </summary>
 		private void TextBoxNumero_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			TextBox tb = (TextBox)sender;
-
 			if (e.KeyChar == '\r')
 			{
 				// The arguments move forward to the next tab stop, including nested controls, and
@@ -1109,8 +1107,6 @@ namespace Programmatore_ZalreTec
 		{
 			if (e.KeyChar == '\r')
 			{
-				TextBox tb = (TextBox)sender;
-
 				SelectNextControl((Control)sender, true, true, true, true);
 				return;
 			}
