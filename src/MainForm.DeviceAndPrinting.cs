@@ -353,13 +353,13 @@ namespace Programmatore_ZalreTec
 		}
 
 		/// <summary>
-		/// The first coordinate argument is used as x and the second as y. Callers pass the
-		/// horizontal position as "top". The two lines form an X inside a width-by-height box.
+		/// The two lines form an X inside the width-by-height box whose top left corner is at
+		/// (left, top).
 		/// </summary>
-		private void DrawCross(System.Drawing.Graphics g, Pen p, float top, float left, float width, float height)
+		private void DrawCross(System.Drawing.Graphics g, Pen p, float left, float top, float width, float height)
 		{
-			g.DrawLine(p, top, left, top + height, left + width);
-			g.DrawLine(p, top, left + width, top + height, left);
+			g.DrawLine(p, left, top, left + width, top + height);
+			g.DrawLine(p, left, top + height, left + width, top);
 		}
 
 		private float PrintSmsMessages(float top, float left, float width, System.Drawing.Graphics g, DataProgramming dp)
