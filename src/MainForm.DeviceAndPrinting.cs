@@ -328,7 +328,7 @@ namespace Programmatore_ZalreTec
 			//disegna bordo
 			g.DrawLine(Pens.Black, pageR.Left, pageR.Top + pageR.Height, pageR.Left + pageR.Width, pageR.Top + pageR.Height);
 			string pag = string.Format("Pagina {0} di 3", this.CurrentPage.ToString());
-			float top = pageR.Top + pageR.Height + 4;
+			float top = pageR.Top + pageR.Height + yOffset;
 			float left = pageR.Left + pageR.Width - g.MeasureString(pag, printFont).Width - 5;
 			g.DrawString(pag, printFont, Brushes.Black, left, top);
 
@@ -345,7 +345,7 @@ namespace Programmatore_ZalreTec
 			if (this.bNewFile == false) caption = string.Format("Dati programmazione - [ {0} ]", this.file_prog_short);
 
 			// The caption sits just above the top margin line, one font height plus 4 units up.
-			float top = pageR.Top - printFont.GetHeight(g) - 4;
+			float top = pageR.Top - printFont.GetHeight(g) - yOffset;
 			float left = pageR.Left;
 			g.DrawString(caption, printFont, Brushes.Black, left, top);
 
@@ -380,21 +380,21 @@ namespace Programmatore_ZalreTec
 			float ileft = left + 4;
 
 			g.DrawString("MESSAGGI SMS", headerFont, Brushes.Black, ileft, itop);
-			itop += lineH + 4;
+			itop += lineH + yOffset;
 
 			//disegna rettangolo
-			g.DrawRectangle(Pens.Black, left, itop, width, h.Length * 3 * (lineH + 4));
-			itop += 4;
+			g.DrawRectangle(Pens.Black, left, itop, width, h.Length * 3 * (lineH + yOffset));
+			itop += yOffset;
 
 			for (int n = 0; n < o.Length; n++)
 			{
 				ileft = left + 4;
 				g.DrawString(h[n], printFont, Brushes.Black, ileft, itop);
-				itop += lineH + 4;
+				itop += lineH + yOffset;
 				// The text is laid out inside a two-line rectangle, so longer messages are cut off
 				// at its bottom edge.
 				g.DrawString(o[n], printFont, Brushes.Black, new RectangleF(ileft, itop, width - 8f, 2 * (lineH + 8)));
-				itop += (2 * lineH + 4);
+				itop += (2 * lineH + yOffset);
 				if (n < (o.Length - 1))
 					g.DrawLine(Pens.Black, new PointF(left, itop), new PointF(left + width, itop));
 			}
@@ -418,7 +418,7 @@ namespace Programmatore_ZalreTec
 			//stampa l'intestazione
 			string header = "NUMERI TELEFONICI";
 			g.DrawString(header, headerFont, Brushes.Black, ileft, itop);
-			itop += lineH + 4;
+			itop += lineH + yOffset;
 
 			//disegna rettangolo iniziale
 			g.DrawRectangle(Pens.Black, ileft, itop, width, (lineH + 8) * 17);
@@ -460,20 +460,20 @@ namespace Programmatore_ZalreTec
 
 			// Each label is centred in its column: column start + (colW − text width) / 2.
 			widIN1 = fromLeft + (colW - widIN1) / 2;
-			g.DrawString("IN1", printFont, Brushes.Black, widIN1, itop + 4);
+			g.DrawString("IN1", printFont, Brushes.Black, widIN1, itop + yOffset);
 			widIN2 = fromLeft + colW + (colW - widIN2) / 2;
-			g.DrawString("IN2", printFont, Brushes.Black, widIN2, itop + 4);
+			g.DrawString("IN2", printFont, Brushes.Black, widIN2, itop + yOffset);
 			widCR = fromLeft + 2 * colW + (colW - widCR) / 2;
-			g.DrawString("CR", printFont, Brushes.Black, widCR, itop + 4);
+			g.DrawString("CR", printFont, Brushes.Black, widCR, itop + yOffset);
 			widSS = fromLeft + 3 * colW + (colW - widSS) / 2;
-			g.DrawString("SS", printFont, Brushes.Black, widSS, itop + 4);
+			g.DrawString("SS", printFont, Brushes.Black, widSS, itop + yOffset);
 			widAR = fromLeft + 4 * colW + (colW - widAR) / 2;
-			g.DrawString("AR", printFont, Brushes.Black, widAR, itop + 4);
+			g.DrawString("AR", printFont, Brushes.Black, widAR, itop + yOffset);
 			widCL1 = fromLeft + 5 * colW + (colW - widCL1) / 2;
-			g.DrawString("CL1", printFont, Brushes.Black, widCL1, itop + 4);
+			g.DrawString("CL1", printFont, Brushes.Black, widCL1, itop + yOffset);
 			widCL2 = fromLeft + 6 * colW + (colW - widCL2) / 2;
-			g.DrawString("CL2", printFont, Brushes.Black, widCL2, itop + 4);
-			g.DrawString("Numero telefonico", printFont, Brushes.Black, lineX + 5, itop + 4);
+			g.DrawString("CL2", printFont, Brushes.Black, widCL2, itop + yOffset);
+			g.DrawString("Numero telefonico", printFont, Brushes.Black, lineX + 5, itop + yOffset);
 
 			//disegna linea di separazione
 			itop += lineH + 8;
@@ -495,7 +495,7 @@ namespace Programmatore_ZalreTec
 				if (i > 0)
 					g.DrawLine(Pens.Black, left, itopRet, left + width, itopRet);
 
-				itopRet += 4;
+				itopRet += yOffset;
 				//scrivo 'Memoria n'
 				g.DrawString(cap, printFont, Brushes.Black, ileft, itopRet);
 
@@ -537,13 +537,13 @@ namespace Programmatore_ZalreTec
 					}
 				}
 
-				itopRet += lineH + 4;
+				itopRet += lineH + yOffset;
 			}
 
 			printFont.Dispose();
 			headerFont.Dispose();
 
-			itopRet += 4;
+			itopRet += yOffset;
 			return itopRet;
 		}
 
@@ -790,7 +790,7 @@ namespace Programmatore_ZalreTec
 			float ileft = left + 4;
 
 			g.DrawString(caption, headerFont, Brushes.Black, ileft, itop);
-			itop += lineH + 4;
+			itop += lineH + yOffset;
 
 			//disegna rettangolo
 			g.DrawRectangle(Pens.Black, left, itop, width, headers.Length * (lineH + 8f));
@@ -800,7 +800,7 @@ namespace Programmatore_ZalreTec
 				new PointF(ileft + widthMax + 4, itop + headers.Length * (lineH + 8f)));
 
 			//segna 4 pixel di vuoto
-			itop += 4;
+			itop += yOffset;
 
 			// This loops over options, so headers must have at least as many entries.
 			for (int i = 0; i < options.Length; i++)
