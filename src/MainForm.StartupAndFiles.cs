@@ -164,21 +164,21 @@ namespace Programmatore_ZalreTec
             this.SuspendLayout();
 
             // ToolStripMain
-            ProfessionalColorTable ctMenu = new ProfessionalColorTable();
-            ctMenu.UseSystemColors = true;
-            ToolStripMain.Renderer = new ToolStripProfessionalRenderer(ctMenu);
+            ProfessionalColorTable ctTSmain = new ProfessionalColorTable();
+            ctTSmain.UseSystemColors = true;
+            ToolStripMain.Renderer = new ToolStripProfessionalRenderer(ctTSmain);
             ToolStripMain.Top = MnuMain.Height + ToolBarStripMain.Height;
             ToolStripMain.Height = ClientSize.Height;
 
             // ToolbarMain
-            ProfessionalColorTable ctTSmain = new ProfessionalColorTable();
-            ctTSmain.UseSystemColors = true;
-            ToolBarStripMain.Renderer = new ToolStripProfessionalRenderer(ctTSmain);
+            ProfessionalColorTable ctToolbar = new ProfessionalColorTable();
+            ctToolbar.UseSystemColors = true;
+            ToolBarStripMain.Renderer = new ToolStripProfessionalRenderer(ctToolbar);
 
             // MenuMain
-            ProfessionalColorTable ctTSbutton = new ProfessionalColorTable();
-            ctTSbutton.UseSystemColors = true;
-            MnuMain.Renderer = new ToolStripProfessionalRenderer(ctTSbutton);
+            ProfessionalColorTable ctMenu = new ProfessionalColorTable();
+            ctMenu.UseSystemColors = true;
+            MnuMain.Renderer = new ToolStripProfessionalRenderer(ctMenu);
 
             TSButtonNew.Image = ToolBarImageList.Images[0];
             TSButtonOpen.Image = ToolBarImageList.Images[1];
