@@ -480,8 +480,7 @@ namespace Programmatore_ZalreTec
                 {
                     cdata[j] = (char)buffer[318 + 76 * i + j];
                     // Compares the char with 0xff; the byte became a char with no conversion, so
-                    // 0xff ends the text. The remaining slots keep earlier values until they are
-                    // replaced.
+                    // 0xff ends the text, and the slots after it stay '\0' in the fresh buffer.
                     if (cdata[j] == 0xff)
                     {
                         cdata[j] = '\0';
